@@ -1,0 +1,19 @@
+using System;
+
+namespace CALDETEC.License
+{
+    public class ILicense : MarshalByRefObject
+    {
+        public ILicense()
+        {
+        }
+        ~ILicense()
+        {
+        }
+
+        public string sCheckLicense(string sLicense)
+        {
+            return LicenseImpl.sCheckLicense(sLicense);
+        }
+    }
+}
