@@ -7,9 +7,6 @@ namespace CALDETEC.License
         public ILicense()
         {
         }
-        ~ILicense()
-        {
-        }
 
         public string sCheckLicense(string sLicense)
         {
